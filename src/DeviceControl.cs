@@ -70,7 +70,7 @@ namespace BradeVel.Drivers.TOS_LETH
 			// box.
 			switch (strGroup)
 			{
-				case "guidsystemdevice":
+				case "guisystemdevice":
 					// Any model other than the V series, including unknown values, falls to the
 					// default and gets "D".
 					switch (usModel)
