@@ -20,6 +20,7 @@ namespace BradeVel.BaseClasses.EditDriver
 			objCombo.DropDownStyle = ComboBoxStyle.DropDownList;
 			objCombo.SetBounds(8, 8, 160, 24);
 			Controls.Add(objCombo);
+			Size = new System.Drawing.Size(180, 40);
 		}
 
 		public void SetSeparator(string strSeparator)

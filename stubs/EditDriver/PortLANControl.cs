@@ -23,6 +23,7 @@ namespace BradeVel.BaseClasses.EditDriver
 				Controls.Add(objLabel);
 				Controls.Add(objUpDown);
 			}
+			Size = new System.Drawing.Size(220, 130);
 		}
 	}
 }
