@@ -23,6 +23,7 @@ static class DriverHost
 		TabControl objTabs = new TabControl();
 		objTabs.SetBounds(0, 0, 448, 356);
 		string[] strTabs = { "Machine LAN", "LAN port", "Device" };
+		string[] strLines = args.Length > 0 ? File.ReadAllLines(args[0]) : new string[0];
 		for (int i = 0; i < objPages.Length; i++)
 		{
 			// The defaults are what the page shows when first created.
@@ -31,7 +32,7 @@ static class DriverHost
 			{
 				objPages[i].Defaults[objPair.Key] = objPair.Value;
 			}
-			foreach (string strLine in args.Length > 0 ? File.ReadAllLines(args[0]) : new string[0])
+			foreach (string strLine in strLines)
 			{
 				int iEqual = strLine.IndexOf('=');
 				if (iEqual > 0 && objPages[i].Settings.ContainsKey(strLine.Substring(0, iEqual)))
