@@ -9,13 +9,13 @@ public class SettingsPageTests
 		return (T)objPage.Controls.Find(strName, true)[0];
 	}
 
-	static MachineLANControl LoadedMachinePage(string strUseGate)
+	static MachineLANControl LoadedMachinePage()
 	{
 		MachineLANControl objPage = new MachineLANControl();
 		objPage.Settings["[node],model"] = "1";
 		objPage.Settings["[node],ipaddress"] = "192.168.0.10";
 		objPage.Settings["[node],portno"] = "1025";
-		objPage.Settings["[node],usegate"] = strUseGate;
+		objPage.Settings["[node],usegate"] = "1";
 		objPage.Settings["[node],channelno"] = "3";
 		objPage.Settings["[node],stationno"] = "12";
 		objPage.DoDataExchange(false);
@@ -25,7 +25,7 @@ public class SettingsPageTests
 	[Fact]
 	public void MachinePageLoadsAndSavesItsSettings()
 	{
-		MachineLANControl objPage = LoadedMachinePage("1");
+		MachineLANControl objPage = LoadedMachinePage();
 		Assert.True(Get<RadioButton>(objPage, "RB_VSeries").Checked);
 		Assert.False(Get<RadioButton>(objPage, "RB_TSeries").Checked);
 		Assert.Equal("192.168.0.10", Get<Control>(objPage, "IPC_IPAddress").Text);
@@ -49,7 +49,7 @@ public class SettingsPageTests
 	[Fact]
 	public void DefaultButtonStoresAndShowsTheDefaults()
 	{
-		MachineLANControl objPage = LoadedMachinePage("1");
+		MachineLANControl objPage = LoadedMachinePage();
 		objPage.Defaults["[node],model"] = "0";
 		objPage.Defaults["[node],portno"] = "1024";
 		objPage.Defaults["[node],usegate"] = "0";
@@ -77,13 +77,13 @@ public class SettingsPageTests
 		Assert.False(objChannel.Enabled || objStation.Enabled);
 		Assert.True(Get<Label>(objPage, "LB_ChannelNo").Enabled && Get<Label>(objPage, "LB_StationNo").Enabled);
 
-		Assert.True(Get<NumericUpDown>(LoadedMachinePage("1"), "NUD_StationNo").Enabled);
+		Assert.True(Get<NumericUpDown>(LoadedMachinePage(), "NUD_StationNo").Enabled);
 	}
 
 	[Fact]
 	public void SummaryTitlesEachSavedSettingAndLeavesOutRoutingWhenGatewayIsOff()
 	{
-		MachineLANControl objPage = LoadedMachinePage("1");
+		MachineLANControl objPage = LoadedMachinePage();
 		objPage.DoDataExchange(true);
 		Assert.Equal(new[] { "Series: 1", "IP address: 192.168.0.10", "Port No.: 1025",
 			"Use gateway: 1", "Channel No.: 3", "Station No.: 12" }, objPage.Summary);
