@@ -80,9 +80,9 @@ namespace BradeVel.Drivers.TOS_LETH
 								new object[] { 
 									"DW"});
 
-							// Both branches use the T-series D key, so the system group always
-							// ends up with one entry under that same key.
-							m_Tbl[(int)TOS_LETH_DEVICE_ADDRESS_T_SERIES.TOS_LETH_DEVICE_ADDRESS_D] = "DW";
+							// Each series keys its D device by its own enum, as in the word and
+							// bit groups.
+							m_Tbl[(int)TOS_LETH_DEVICE_ADDRESS_V_SERIES.TOS_LETH_DEVICE_ADDRESS_D] = "DW";
 							break;
 						default:
 							objCombobox.Items.AddRange(

@@ -46,6 +46,8 @@ public class DeviceControlTests
 		objDevice.ControlInitialize("guiworddevice", 1, "");
 		Assert.Equal("", objDevice.Separator);
 		Assert.Equal("DW", objDevice.Table[(int)TOS_LETH_DEVICE_ADDRESS_V_SERIES.TOS_LETH_DEVICE_ADDRESS_D]);
+		objDevice.ControlInitialize("guisystemdevice", 1, "");
+		Assert.Equal("DW", objDevice.Table[(int)TOS_LETH_DEVICE_ADDRESS_V_SERIES.TOS_LETH_DEVICE_ADDRESS_D]);
 
 		objDevice.ControlInitialize("guibitdevice", 0, "");
 		Assert.Equal(".", objDevice.Separator);
