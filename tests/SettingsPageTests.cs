@@ -44,6 +44,10 @@ public class SettingsPageTests
 		Assert.Equal("2000", objPage.Settings["[node],portno"]);
 		Assert.Equal("0", objPage.Settings["[node],usegate"]);
 		Assert.Equal("3", objPage.Settings["[node],channelno"]);
+
+		objPage.Settings["[node],channelno"] = "0";
+		objPage.DoDataExchange(false);
+		Assert.Equal(1, Get<NumericUpDown>(objPage, "NUD_ChannelNo").Value);
 	}
 
 	[Fact]

@@ -44,7 +44,10 @@ namespace BradeVel.BaseClasses.EditDriver
 			{
 				if (objUpDown != null)
 				{
-					objUpDown.Value = decimal.Parse(Settings[strKey], CultureInfo.InvariantCulture);
+					// A stored value outside the box's range is shown at the nearest limit, as typed
+					// text is, and not thrown at.
+					decimal dValue = decimal.Parse(Settings[strKey], CultureInfo.InvariantCulture);
+					objUpDown.Value = System.Math.Min(System.Math.Max(dValue, objUpDown.Minimum), objUpDown.Maximum);
 				}
 				else
 				{
