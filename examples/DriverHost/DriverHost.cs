@@ -52,11 +52,14 @@ static class DriverHost
 		objGroup.DropDownStyle = ComboBoxStyle.DropDownList;
 		objGroup.SetBounds(8, 8, 160, 24);
 		objGroup.Items.AddRange(new object[] { "guisystemdevice", "guiworddevice", "guibitdevice" });
-		objGroup.SelectedIndexChanged += delegate
+		RadioButton objVSeries = (RadioButton)objMachine.ControlGet("RB_VSeries");
+		EventHandler objInitialize = delegate
 		{
-			objDevice.ControlInitialize((string)objGroup.SelectedItem,
-				ushort.Parse(objMachine.Settings["[node],model"]), "");
+			// The list follows the series that the machine page shows, saved or not.
+			objDevice.ControlInitialize((string)objGroup.SelectedItem, (ushort)(objVSeries.Checked ? 1 : 0), "");
 		};
+		objGroup.SelectedIndexChanged += objInitialize;
+		objVSeries.CheckedChanged += objInitialize;
 		objTabs.TabPages[2].Controls.Add(objGroup);
 		objGroup.SelectedIndex = 0;
 
