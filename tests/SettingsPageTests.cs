@@ -1,12 +1,13 @@
 using System.Windows.Forms;
 using BradeVel.Drivers.TOS_LETH;
+using DriverControl = BradeVel.BaseClasses.EditDriver.DriverControl;
 using Xunit;
 
 public class SettingsPageTests
 {
-	static T Get<T>(Control objPage, string strName) where T : Control
+	static T Get<T>(DriverControl objPage, string strName) where T : Control
 	{
-		return (T)objPage.Controls.Find(strName, true)[0];
+		return (T)objPage.ControlGet(strName);
 	}
 
 	static MachineLANControl LoadedMachinePage()

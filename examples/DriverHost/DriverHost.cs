@@ -35,9 +35,10 @@ static class DriverHost
 			foreach (string strLine in strLines)
 			{
 				int iEqual = strLine.IndexOf('=');
-				if (iEqual > 0 && objPages[i].Settings.ContainsKey(strLine.Substring(0, iEqual)))
+				string strKey = iEqual > 0 ? strLine.Substring(0, iEqual) : "";
+				if (objPages[i].Settings.ContainsKey(strKey))
 				{
-					objPages[i].Settings[strLine.Substring(0, iEqual)] = strLine.Substring(iEqual + 1);
+					objPages[i].Settings[strKey] = strLine.Substring(iEqual + 1);
 				}
 			}
 			objPages[i].DoDataExchange(false);
