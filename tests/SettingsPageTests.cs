@@ -105,18 +105,18 @@ public class SettingsPageTests
 		PortLANControl objPage = new PortLANControl();
 		string[] strNames = { "myport", "timeout", "retry", "txwait" };
 		string[] strBoxes = { "udMyPort", "udTimeout", "udRetry", "udTxWait" };
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < strNames.Length; i++)
 		{
 			objPage.Settings["[lan]," + strNames[i]] = (5000 + i).ToString();
 		}
 		objPage.DoDataExchange(false);
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < strNames.Length; i++)
 		{
 			Assert.Equal(5000 + i, Get<NumericUpDown>(objPage, strBoxes[i]).Value);
 			Get<NumericUpDown>(objPage, strBoxes[i]).Value = 10 + i;
 		}
 		objPage.DoDataExchange(true);
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < strNames.Length; i++)
 		{
 			Assert.Equal((10 + i).ToString(), objPage.Settings["[lan]," + strNames[i]]);
 		}
